@@ -1,0 +1,92 @@
+using System;
+using System.Collections;
+using System.Reflection;
+
+
+namespace JalveNex.Model
+{
+    /// <summary>
+    /// 实体类基类
+    /// </summary>
+    [MyFlag(false)]
+    public abstract class BaseObject:ICloneable
+    {
+        /// <summary>
+        /// 克隆方法
+        /// </summary>
+        public object Clone()
+        {
+            // Creates the copy through the parameterless constructor, so a derived type without
+            // one fails here with an exception.
+            object destination = Activator.CreateInstance(GetType());
+            // Fields are matched by position: both arrays come from the same runtime type, so
+            // index i in the copy lines up with the field being read.
+            FieldInfo[] fielda = destination.GetType().GetFields();
+            int i = 0;
+            foreach (FieldInfo f in GetType().GetFields())
+            {
+                // 如果是CloneAble的实现 直接克隆一份使用
+                if (f.FieldType.GetInterface("ICloneable", true) != null)
+                {
+                    // Any field whose type implements ICloneable is replaced by its own clone; a
+                    // null value stays null.
+                    ICloneable icloneable = (ICloneable)f.GetValue(this);
+                    fielda[i].SetValue(destination, icloneable != null ? icloneable.Clone() : null);
+                }
+                else
+                {
+                    // Other fields are copied as is, so reference types that are not ICloneable
+                    // stay shared between original and copy.
+                    fielda[i].SetValue(destination, f.GetValue(this));
+                }
+                // 如果是队列 克隆队列的值
+                if (f.FieldType.GetInterface("IEnumerable", true) != null && f.GetValue(this) != null)
+                {
+                    IEnumerable enumerable = (IEnumerable)f.GetValue(this);
+                    // The list or dictionary tested here is the one already placed on the copy in
+                    // the steps above, so its elements are overwritten in place.
+                    Type islist = fielda[i].FieldType.GetInterface("IList", true);
+                    Type isdict = fielda[i].FieldType.GetInterface("IDictionary", true);
+                    int j = 0;
+                    if (islist != null)
+                    {
+                        IList list = (IList)fielda[i].GetValue(destination);
+                        foreach (object obj in enumerable)
+                        {
+                            if (obj.GetType().GetInterface("ICloneable", true) != null)
+                            {
+                                ICloneable icloneableValue = (ICloneable)obj;
+                                // Assigns by index, so the target list must already hold as many
+                                // items as the source; an element that is not ICloneable keeps the
+                                // value already in the copy.
+                                list[j] = icloneableValue.Clone();
+                            }
+                            j++;
+                        }
+                    }
+                    else if (isdict != null)
+                    {
+                        IDictionary dict = (IDictionary)fielda[i].GetValue(destination);
+                        j = 0;
+                        foreach (DictionaryEntry de in enumerable)
+                        {
+                            // A null value in the dictionary throws on GetType here.
+                            if (de.Value.GetType().GetInterface("ICloneable", true) != null)
+                            {
+                                ICloneable icloneableValue = (ICloneable)de.Value;
+                                // Writing through the key keeps the same key set; only cloneable
+                                // values are replaced.
+                                dict[de.Key] = icloneableValue.Clone();
+                            }
+                            j++;
+                        }
+                    }
+                }
+                // i must advance on every field, including skipped ones, or the positional match
+                // with fielda breaks.
+                i++;
+            }
+            return destination;
+        }
+    }
+}
