@@ -94,16 +94,15 @@ namespace EntityDataHelper
                     }
                 case "Int16":
                     {
-                        return value.Toint();
+                        return value.Toshort();
                     }
                 case "Boolean":
                     {
                         return value.Tobool();
                     }
-                // Int64 is parsed as int, so values outside the Int32 range parse to 0.
                 case "Int64":
                     {
-                        return value.Toint();
+                        return value.Tolong();
                     }
                 case "Single":
                     {

@@ -82,7 +82,7 @@ namespace EntityDataHelper
         public FPhoneAttribute()
         {
             // Exactly eight digits with no separators.
-            f = new CheckInfo() { Tip = "日期格式不对", Reg = @"^[0-9]{8}$" };
+            f = new CheckInfo() { Tip = "电话格式不对", Reg = @"^[0-9]{8}$" };
         }
     }
 
@@ -90,7 +90,7 @@ namespace EntityDataHelper
     {
         public FMobileAttribute()
         {
-            f = new CheckInfo() { Tip = "日期格式不对", Reg = @"^[0-9]{11}$" };
+            f = new CheckInfo() { Tip = "手机格式不对", Reg = @"^[0-9]{11}$" };
         }
     }
 

@@ -232,9 +232,9 @@ namespace EntityDataHelper
 
         public void FromCheckBox(CheckBox o, object Data, string name, Dictionary<string, PropertyInfo> dic)
         {
-            // Checked is written as "1" or "0". Tobool parses those as false, so Boolean
-            // properties always receive false this way.
-            dic[name].SetValue(Data, GetValue(dic[name].PropertyType, o.Checked ? "1" : "0"), null);
+            // A Boolean property takes Checked itself; other types get it written as "1" or "0".
+            var p = dic[name];
+            p.SetValue(Data, p.PropertyType == typeof(bool) ? o.Checked : GetValue(p.PropertyType, o.Checked ? "1" : "0"), null);
         }
 
         public void FromDateTimePicker(DateTimePicker o, object Data, string name, Dictionary<string, PropertyInfo> dic)

@@ -31,6 +31,24 @@ namespace EntityDataHelper
             return i;
         }
         /// <summary>
+        /// String转short数字
+        /// </summary>
+        public static short Toshort(this string d)
+        {
+            short i;
+            short.TryParse(d, out i);
+            return i;
+        }
+        /// <summary>
+        /// String转long数字
+        /// </summary>
+        public static long Tolong(this string d)
+        {
+            long i;
+            long.TryParse(d, out i);
+            return i;
+        }
+        /// <summary>
         /// String转float
         /// </summary>
         public static float Tofloat(this string d)
