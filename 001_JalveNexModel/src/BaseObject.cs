@@ -21,9 +21,10 @@ namespace JalveNex.Model
             object destination = Activator.CreateInstance(GetType());
             // Fields are matched by position: both arrays come from the same runtime type, so
             // index i in the copy lines up with the field being read.
-            FieldInfo[] fielda = destination.GetType().GetFields();
+            BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+            FieldInfo[] fielda = destination.GetType().GetFields(flags);
             int i = 0;
-            foreach (FieldInfo f in GetType().GetFields())
+            foreach (FieldInfo f in GetType().GetFields(flags))
             {
                 // 如果是CloneAble的实现 直接克隆一份使用
                 if (f.FieldType.GetInterface("ICloneable", true) != null)
@@ -36,8 +37,14 @@ namespace JalveNex.Model
                 else
                 {
                     // Other fields are copied as is, so reference types that are not ICloneable
-                    // stay shared between original and copy.
-                    fielda[i].SetValue(destination, f.GetValue(this));
+                    // stay shared between original and copy; a list or dictionary gets a new one of
+                    // its own type holding the same items, whose values are cloned below.
+                    object value = f.GetValue(this);
+                    if (value is IList || value is IDictionary)
+                    {
+                        value = Activator.CreateInstance(value.GetType(), value);
+                    }
+                    fielda[i].SetValue(destination, value);
                 }
                 // 如果是队列 克隆队列的值
                 if (f.FieldType.GetInterface("IEnumerable", true) != null && f.GetValue(this) != null)
@@ -68,7 +75,7 @@ namespace JalveNex.Model
                     {
                         IDictionary dict = (IDictionary)fielda[i].GetValue(destination);
                         j = 0;
-                        foreach (DictionaryEntry de in enumerable)
+                        foreach (DictionaryEntry de in (IDictionary)enumerable)
                         {
                             // A null value in the dictionary throws on GetType here.
                             if (de.Value.GetType().GetInterface("ICloneable", true) != null)
