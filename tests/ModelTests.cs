@@ -17,6 +17,50 @@ namespace JalveNexTests
         }
 
         [Fact]
+        public void BoardTypeNamesMapToCodes()
+        {
+            var names = new[] { "横板", "竖板", "背板", "铣型横板", "铣型竖板", "铣型背板" };
+            var board = new BJGL();
+            for (int i = 0; i < names.Length; i++)
+            {
+                board.blx = names[i];
+                Assert.Equal(i, board.bbj);
+                Assert.Equal(names[i], board.blx);
+            }
+            board.blx = "侧板";
+            Assert.Equal(-1, board.bbj);
+            Assert.Equal("", board.blx);
+        }
+
+        [Fact]
+        public void HardwareSideMapsToFace()
+        {
+            var hardware = new BKWXX() { wz = "1" };
+            Assert.Equal("正面", hardware.zfm);
+            Assert.Equal("1", hardware.wz);
+            hardware.wz = "0";
+            Assert.Equal("反面", hardware.zfm);
+            Assert.Equal("0", hardware.wz);
+        }
+
+        [Fact]
+        public void BlankMillingSideReadsThree()
+        {
+            var milling = new PlateMilling() { hwz = " " };
+            Assert.Equal("3", milling.hwz);
+            milling.hwz = "1";
+            Assert.Equal("1", milling.hwz);
+        }
+
+        [Fact]
+        public void PlateCopyKeepsItsGid()
+        {
+            var plate = new PlateParam();
+            Assert.Equal(plate.Gid, ((PlateParam)plate.Clone()).Gid);
+            Assert.NotEqual(plate.Gid, new PlateParam().Gid);
+        }
+
+        [Fact]
         public void CloneIsADeepCopy()
         {
             var order = new Order() { Name = "A1", Count = 3, Setting = new CSGL() { csz = "s" } };

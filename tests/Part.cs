@@ -13,7 +13,7 @@ namespace JalveNexTests
     {
         [FNotNull]
         public string Name { get; set; }
-        [FNum]
+        [FNotNull, FNum]
         public int Count { get; set; }
         [FDouble]
         public double Price { get; set; }
