@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using JalveNex.Model;
 using Xunit;
 
@@ -6,7 +7,12 @@ namespace JalveNexTests
 {
     public class ModelTests
     {
-        class Order : BaseObject
+        abstract class Entity : BaseObject
+        {
+            public string Code { get; set; }
+        }
+
+        class Order : Entity
         {
             private string _name;
             public string Name { get { return _name; } set { _name = value; } }
@@ -14,6 +20,7 @@ namespace JalveNexTests
             public CSGL Setting;
             public List<CSGL> Items = new List<CSGL>();
             public Dictionary<string, CSGL> ByName = new Dictionary<string, CSGL>();
+            public BindingList<CSGL> Rows = new BindingList<CSGL>();
         }
 
         [Fact]
@@ -63,22 +70,30 @@ namespace JalveNexTests
         [Fact]
         public void CloneIsADeepCopy()
         {
-            var order = new Order() { Name = "A1", Count = 3, Setting = new CSGL() { csz = "s" } };
+            var order = new Order() { Code = "C1", Name = "A1", Count = 3, Setting = new CSGL() { csz = "s" } };
             order.Items.Add(new CSGL() { csz = "i" });
+            order.Items.Add(null);
             order.ByName.Add("k", new CSGL() { csz = "d" });
+            order.ByName.Add("n", null);
+            order.Rows.Add(new CSGL() { csz = "r" });
 
             var copy = (Order)order.Clone();
             copy.Setting.csz = "s2";
             copy.Items[0].csz = "i2";
             copy.Items.Add(new CSGL());
             copy.ByName["k"].csz = "d2";
+            copy.Rows[0].csz = "r2";
 
+            Assert.Equal("C1", copy.Code);
             Assert.Equal("A1", copy.Name);
             Assert.Equal(3, copy.Count);
             Assert.Equal("s", order.Setting.csz);
             Assert.Equal("i", order.Items[0].csz);
-            Assert.Single(order.Items);
+            Assert.Equal(2, order.Items.Count);
+            Assert.Null(copy.Items[1]);
             Assert.Equal("d", order.ByName["k"].csz);
+            Assert.Null(copy.ByName["n"]);
+            Assert.Equal("r", order.Rows[0].csz);
         }
     }
 }

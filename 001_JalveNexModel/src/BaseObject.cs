@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
 
 
@@ -19,12 +20,18 @@ namespace JalveNex.Model
             // Creates the copy through the parameterless constructor, so a derived type without
             // one fails here with an exception.
             object destination = Activator.CreateInstance(GetType());
-            // Fields are matched by position: both arrays come from the same runtime type, so
-            // index i in the copy lines up with the field being read.
-            BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-            FieldInfo[] fielda = destination.GetType().GetFields(flags);
+            // Fields are matched by position: the copy has the same runtime type, so index i in
+            // the copy lines up with the field being read. Each class of the chain gives its own
+            // fields, so private fields of base classes are copied too.
+            BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            List<FieldInfo> fields = new List<FieldInfo>();
+            for (Type t = destination.GetType(); t != null; t = t.BaseType)
+            {
+                fields.AddRange(t.GetFields(flags));
+            }
+            FieldInfo[] fielda = fields.ToArray();
             int i = 0;
-            foreach (FieldInfo f in GetType().GetFields(flags))
+            foreach (FieldInfo f in fielda)
             {
                 // 如果是CloneAble的实现 直接克隆一份使用
                 if (f.FieldType.GetInterface("ICloneable", true) != null)
@@ -38,9 +45,20 @@ namespace JalveNex.Model
                 {
                     // Other fields are copied as is, so reference types that are not ICloneable
                     // stay shared between original and copy; a list or dictionary gets a new one of
-                    // its own type holding the same items, whose values are cloned below.
+                    // its own type holding the same items, whose values are cloned below. A list is
+                    // filled item by item, as BindingList and Collection only wrap a list handed to
+                    // their constructor.
                     object value = f.GetValue(this);
-                    if (value is IList || value is IDictionary)
+                    if (value is IList)
+                    {
+                        IList copy = (IList)Activator.CreateInstance(value.GetType());
+                        foreach (object item in (IList)value)
+                        {
+                            copy.Add(item);
+                        }
+                        value = copy;
+                    }
+                    else if (value is IDictionary)
                     {
                         value = Activator.CreateInstance(value.GetType(), value);
                     }
@@ -60,12 +78,12 @@ namespace JalveNex.Model
                         IList list = (IList)fielda[i].GetValue(destination);
                         foreach (object obj in enumerable)
                         {
-                            if (obj.GetType().GetInterface("ICloneable", true) != null)
+                            if (obj != null && obj.GetType().GetInterface("ICloneable", true) != null)
                             {
                                 ICloneable icloneableValue = (ICloneable)obj;
                                 // Assigns by index, so the target list must already hold as many
-                                // items as the source; an element that is not ICloneable keeps the
-                                // value already in the copy.
+                                // items as the source; a null element or one that is not ICloneable
+                                // keeps the value already in the copy.
                                 list[j] = icloneableValue.Clone();
                             }
                             j++;
@@ -77,8 +95,8 @@ namespace JalveNex.Model
                         j = 0;
                         foreach (DictionaryEntry de in (IDictionary)enumerable)
                         {
-                            // A null value in the dictionary throws on GetType here.
-                            if (de.Value.GetType().GetInterface("ICloneable", true) != null)
+                            // A null value stays null in the copy.
+                            if (de.Value != null && de.Value.GetType().GetInterface("ICloneable", true) != null)
                             {
                                 ICloneable icloneableValue = (ICloneable)de.Value;
                                 // Writing through the key keeps the same key set; only cloneable
