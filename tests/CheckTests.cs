@@ -26,7 +26,19 @@ namespace JalveNexTests
                 Assert.Same(phone, con);
 
                 var part = new Part() { Name = "door", Phone = "12345678", Mobile = "13812345678" };
-                Assert.True(MyBinding.Bin(part, form).Check(out msg, out con));
+                var check = MyBinding.Bin(part, form);
+                check.FromControl(form);
+                Assert.True(check.Check(out msg, out con));
+                Assert.Null(con);
+                Assert.Equal("12345678", part.Phone);
+            }
+            using (var empty = new Form())
+            {
+                string msg;
+                Control con;
+
+                Assert.False(MyBinding.Bin(new Part(), empty).Check(out msg, out con));
+                Assert.Equal("不能为空", msg);
                 Assert.Null(con);
             }
         }

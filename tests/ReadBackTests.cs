@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using EntityDataHelper;
+using JalveNex.Model;
 using Xunit;
 
 namespace JalveNexTests
@@ -25,6 +26,11 @@ namespace JalveNexTests
                 Assert.True(part.Done);
                 Assert.False(part.Open);
                 Assert.Equal(1, part.Flag);
+
+                form.Controls.Add(new TextBox() { Name = "txt_xsjg", Text = "12.5" });
+                var hardware = new WJGL();
+                MyBinding.From(hardware, form);
+                Assert.Equal(12.5M, hardware.xsjg);
             }
         }
     }

@@ -74,10 +74,12 @@ namespace EntityDataHelper
 
         /// <summary>
         /// Maps a control's text to the property's type by type name; unparsable text becomes the
-        /// type's default, for example "abc" to Int32 gives 0.
+        /// type's default, for example "abc" to Int32 gives 0. A nullable type maps as its
+        /// underlying type.
         /// </summary>
         protected object GetValue(Type tp, string value)
         {
+            tp = Nullable.GetUnderlyingType(tp) ?? tp;
             switch (tp.Name)
             {
                 case "String":

@@ -71,9 +71,9 @@ namespace EntityDataHelper
     {
         public FDateTimeAttribute()
         {
-            // Only the start is anchored, so trailing text after the day still matches, for
-            // example "2020-01-05abc".
-            f = new CheckInfo() { Tip = "日期格式不对", Reg = @"^(19|20)\d\d+-(0[1-9]|1[012])+-(0[1-9]|[12][0-9]|3[01])" };
+            // The day ends the text or is followed by white space, as before a time of day, so
+            // "2020-01-05abc" does not match.
+            f = new CheckInfo() { Tip = "日期格式不对", Reg = @"^(19|20)\d\d+-(0[1-9]|1[012])+-(0[1-9]|[12][0-9]|3[01])(\s|$)" };
         }
     }
 

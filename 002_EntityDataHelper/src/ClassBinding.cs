@@ -28,9 +28,9 @@ namespace EntityDataHelper
                 var fs = BindingFlags.Public | BindingFlags.Instance;
                 foreach (var f in t.GetProperties(fs))
                 {
-                    // Keys are lower-cased property names; two properties differing only in case
-                    // would make Add throw.
-                    Dataf.Add(f.Name.ToLower(), f);
+                    // Keys are lower-cased property names; of two properties differing only in
+                    // case, such as PlateParam's s and S, the one found last is kept.
+                    Dataf[f.Name.ToLower()] = f;
                 }
             }
         }
@@ -95,8 +95,8 @@ namespace EntityDataHelper
                 ucon.AutoGenerateColumns = false;
                 ucon.DataSource = null;
                 ucon.DataBindings.Clear();
-                // Count is read by reflection and assumes the list exposes a public int Count
-                // property.
+                // Count is read by reflection from a public int Count property; a list without
+                // one, such as an array, is counted by enumerating it.
                 if (Count(datas) > 0)
                 {
                     ucon.DataSource = datas;
@@ -116,9 +116,8 @@ namespace EntityDataHelper
                     {
                         o.DataBindings.Clear();
                         Bin(o, fs[1].ToLower());
-                        // Add throws if two controls map to the same field or BinControl runs
-                        // twice on one instance.
-                        DataC.Add(fs[1].ToLower(), o);
+                        // The last control mapped to a field is the one Check returns.
+                        DataC[fs[1].ToLower()] = o;
                     }
                 }));
         }
@@ -151,8 +150,8 @@ namespace EntityDataHelper
         }
 
         /// <summary>
-        /// Reports only the first failing rule. DataC must hold the field's control, so BinControl
-        /// or FromControl has to run first, or the lookup throws.
+        /// Reports only the first failing rule. con is the field's control from BinControl or
+        /// FromControl, or null when no control is mapped to the field.
         /// </summary>
         public bool Check(out string msg, out Control con)
         {
@@ -168,7 +167,7 @@ namespace EntityDataHelper
                         if (!r.Check(ConverToString(v.Value.GetValue(datas, null)), false))
                         {
                             msg = r.Msg;
-                            con = DataC[v.Key];
+                            DataC.TryGetValue(v.Key, out con);
                             return false;
                         }
                     }
@@ -193,7 +192,8 @@ namespace EntityDataHelper
             {
                 return 0;
             }
-            return (int)data.GetType().GetProperty("Count", BindingFlags.Public | BindingFlags.Instance).GetValue(data, null);
+            var p = data.GetType().GetProperty("Count", BindingFlags.Public | BindingFlags.Instance);
+            return p != null ? (int)p.GetValue(data, null) : ((System.Collections.IEnumerable)data).Cast<object>().Count();
         }
 
         public void FromControl(Control con)
@@ -210,7 +210,7 @@ namespace EntityDataHelper
                    From(o, fs[1].ToLower());
                    // Also fills DataC so Check can return the offending control after reading
                    // back.
-                   DataC.Add(fs[1].ToLower(), o);
+                   DataC[fs[1].ToLower()] = o;
                }
            }));
         }

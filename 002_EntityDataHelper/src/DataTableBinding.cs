@@ -58,7 +58,7 @@ namespace EntityDataHelper
                    {
                        o.DataBindings.Clear();
                        Bin(o, fs[1]);
-                       DataC.Add(fs[1].ToLower(), o);
+                       DataC[fs[1].ToLower()] = o;
                    }
                }));
         }
