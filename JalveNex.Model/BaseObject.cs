@@ -20,18 +20,15 @@ namespace JalveNex.Model
             // Creates the copy through the parameterless constructor, so a derived type without
             // one fails here with an exception.
             object destination = Activator.CreateInstance(GetType());
-            // Fields are matched by position: the copy has the same runtime type, so index i in
-            // the copy lines up with the field being read. Each class of the chain gives its own
-            // fields, so private fields of base classes are copied too.
+            // Each class of the chain gives its own fields, so private fields of base classes are
+            // copied too.
             BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
             List<FieldInfo> fields = new List<FieldInfo>();
             for (Type t = destination.GetType(); t != null; t = t.BaseType)
             {
                 fields.AddRange(t.GetFields(flags));
             }
-            FieldInfo[] fielda = fields.ToArray();
-            int i = 0;
-            foreach (FieldInfo f in fielda)
+            foreach (FieldInfo f in fields)
             {
                 // 如果是CloneAble的实现 直接克隆一份使用
                 if (f.FieldType.GetInterface("ICloneable", true) != null)
@@ -39,7 +36,7 @@ namespace JalveNex.Model
                     // Any field whose type implements ICloneable is replaced by its own clone; a
                     // null value stays null.
                     ICloneable icloneable = (ICloneable)f.GetValue(this);
-                    fielda[i].SetValue(destination, icloneable != null ? icloneable.Clone() : null);
+                    f.SetValue(destination, icloneable != null ? icloneable.Clone() : null);
                 }
                 else
                 {
@@ -62,7 +59,7 @@ namespace JalveNex.Model
                     {
                         value = Activator.CreateInstance(value.GetType(), value);
                     }
-                    fielda[i].SetValue(destination, value);
+                    f.SetValue(destination, value);
                 }
                 // 如果是队列 克隆队列的值
                 if (f.FieldType.GetInterface("IEnumerable", true) != null && f.GetValue(this) != null)
@@ -70,12 +67,12 @@ namespace JalveNex.Model
                     IEnumerable enumerable = (IEnumerable)f.GetValue(this);
                     // The list or dictionary tested here is the one already placed on the copy in
                     // the steps above, so its elements are overwritten in place.
-                    Type islist = fielda[i].FieldType.GetInterface("IList", true);
-                    Type isdict = fielda[i].FieldType.GetInterface("IDictionary", true);
+                    Type islist = f.FieldType.GetInterface("IList", true);
+                    Type isdict = f.FieldType.GetInterface("IDictionary", true);
                     int j = 0;
                     if (islist != null)
                     {
-                        IList list = (IList)fielda[i].GetValue(destination);
+                        IList list = (IList)f.GetValue(destination);
                         foreach (object obj in enumerable)
                         {
                             if (obj != null && obj.GetType().GetInterface("ICloneable", true) != null)
@@ -91,8 +88,7 @@ namespace JalveNex.Model
                     }
                     else if (isdict != null)
                     {
-                        IDictionary dict = (IDictionary)fielda[i].GetValue(destination);
-                        j = 0;
+                        IDictionary dict = (IDictionary)f.GetValue(destination);
                         foreach (DictionaryEntry de in (IDictionary)enumerable)
                         {
                             // A null value stays null in the copy.
@@ -103,13 +99,9 @@ namespace JalveNex.Model
                                 // values are replaced.
                                 dict[de.Key] = icloneableValue.Clone();
                             }
-                            j++;
                         }
                     }
                 }
-                // i must advance on every field, including skipped ones, or the positional match
-                // with fielda breaks.
-                i++;
             }
             return destination;
         }
