@@ -62,21 +62,21 @@ namespace JalveNex.Model
                 string[] paramItem = item.Split(':');
                 // Add throws on a repeated key, and the dictionary is kept between calls, so
                 // calling getParam twice on one instance fails on the first key again.
-                paramDict.Add(paramItem[0].ToString(), paramItem[1].ToString());
+                paramDict.Add(paramItem[0], paramItem[1]);
             }
             // ID, X, Y, Z, H, L, W, F, st and UEnt must all be present, or the indexer throws
             // KeyNotFoundException. cpid and bID both take the ID value.
-            cpid = paramDict["ID"].ToString();
-            bID = paramDict["ID"].ToString();
-            X = paramDict["X"].ToString();
-            Y = paramDict["Y"].ToString();
-            Z = paramDict["Z"].ToString();
-            Height = paramDict["H"].ToString();
-            Length = paramDict["L"].ToString();
-            Width = paramDict["W"].ToString();
-            bbj = paramDict["F"].ToString();
-            stid = paramDict["st"].ToString();
-            lxstid = paramDict["UEnt"].ToString();
+            cpid = paramDict["ID"];
+            bID = paramDict["ID"];
+            X = paramDict["X"];
+            Y = paramDict["Y"];
+            Z = paramDict["Z"];
+            Height = paramDict["H"];
+            Length = paramDict["L"];
+            Width = paramDict["W"];
+            bbj = paramDict["F"];
+            stid = paramDict["st"];
+            lxstid = paramDict["UEnt"];
         }
     }
 }
